@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class FeccharConfiguracoes : MonoBehaviour
+{
+    public GameObject painel;
+    
+    public void OcultarPainel()
+    {
+        painel.SetActive(false);
+    }
+}

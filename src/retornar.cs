@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class retornar : MonoBehaviour
+{
+    
+    public void retornarPrincipal()
+    {
+        SceneManager.LoadScene("1-cena1");
+    }
+}

@@ -1,3 +1,4 @@
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -103,5 +104,15 @@ public class TestesScripts
         Assert.True(view.txt.enabled);
         view.OcultarExibirWf();
         Assert.False(view.txt.enabled);
+    }
+
+    [Fact]
+    public void ResponsivoAjustaACameraAoIniciar()
+    {
+        typeof(Responsivo).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new Responsivo(), null);
+        var projecao = Camera.main.projectionMatrix;
+        Assert.Equal(1 / 8.75, projecao.m00, 5);
+        Assert.Equal(1 / 5.0, projecao.m11, 5);
+        Assert.Equal(-2 / (Camera.main.farClipPlane - Camera.main.nearClipPlane), projecao.m22, 5);
     }
 }

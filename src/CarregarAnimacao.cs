@@ -26,7 +26,7 @@ public class CarregarAnimacao : MonoBehaviour
         auxMassa = slideMassa.value;
         auxVelocidade = slideVelocidade.value;
 
-        inerciaInicial = ((1 * auxMassa) * (Math.Pow(1.648f, 2))/2);
+        inerciaInicial = (auxMassa * (Math.Pow(1.648f, 2))/2);
 
         // braco aberto
         if (auxAbertura == 0){
@@ -34,7 +34,7 @@ public class CarregarAnimacao : MonoBehaviour
             anim.SetBool("aberto", true);
             anim.SetBool("fechado", false);
             raio = 1.648f;
-            inerciaFinal = ((1 * auxMassa) * (Math.Pow(raio, 2)) / 2);
+            inerciaFinal = (auxMassa * (Math.Pow(raio, 2)) / 2);
             velocidadeFinal = (inerciaInicial / inerciaFinal) * auxVelocidade;
             txt.text = velocidadeFinal.ToString("0.000");
             anim.speed = (float) velocidadeFinal;
@@ -46,7 +46,7 @@ public class CarregarAnimacao : MonoBehaviour
             anim.SetBool("aberto", false);
             anim.SetBool("fechado", false);
             raio = 0.824f;
-            inerciaFinal = ((1 * auxMassa) * (Math.Pow(raio, 2)) / 2);
+            inerciaFinal = (auxMassa * (Math.Pow(raio, 2)) / 2);
             velocidadeFinal = (inerciaInicial / inerciaFinal) * auxVelocidade;
             txt.text = velocidadeFinal.ToString("0.000");
             anim.speed = (float) velocidadeFinal;
@@ -59,7 +59,7 @@ public class CarregarAnimacao : MonoBehaviour
             anim.SetBool("aberto", false);
             raio = 0.549f;
 
-            inerciaFinal = ((1 * auxMassa) * (Math.Pow(raio, 2)) / 2);
+            inerciaFinal = (auxMassa * (Math.Pow(raio, 2)) / 2);
             velocidadeFinal = (inerciaInicial / inerciaFinal) * auxVelocidade;
             txt.text = velocidadeFinal.ToString("0.000");
             anim.speed = (float) velocidadeFinal;
